@@ -1,5 +1,4 @@
 using RenlaLor.NotificationForms;
-using RenlaLor.Utilities;
 using NLog;
 
 namespace EvlaRio.Processor.NotificationForms
