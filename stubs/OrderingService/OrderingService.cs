@@ -57,7 +57,7 @@ public class OrderingService
             {
                 HttpListenerContext context;
                 try { context = listener.GetContext(); }
-                catch (Exception) when (!listener.IsListening) { return; }
+                catch (Exception) { return; } // Stop closes the listener under GetContext.
                 Answer(context);
             }
         }) { IsBackground = true }.Start();
