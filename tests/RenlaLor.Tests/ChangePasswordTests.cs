@@ -5,7 +5,7 @@ namespace RenlaLor.Tests;
 
 public class ChangePasswordTests
 {
-    private static ChangePassword OpenAs(Service service, string username, string password, bool isPasswordExpire = false)
+    private static ChangePassword OpenAs(string username, string password, bool isPasswordExpire = false)
     {
         Task.Run(() => AuthenticationHelper.Login(username, password)).Wait();
         Ui.UseWinFormsContext();
@@ -24,7 +24,7 @@ public class ChangePasswordTests
     public void TypingUpdatesTheRulesSaveAndTheServicesRecentlyUsedAnswer()
     {
         using var service = new Service();
-        using var form = OpenAs(service, "alice", "Current2024");
+        using var form = OpenAs("alice", "Current2024");
         var save = Ui.Find<Button>(form, "btnSave");
 
         Ui.Find<TextBox>(form, "txtNewPassword").Text = "abc-def";
@@ -50,7 +50,7 @@ public class ChangePasswordTests
     public void SaveWithAMismatchSendsNothingAndClearsTheConfirmation()
     {
         using var service = new Service();
-        using var form = OpenAs(service, "alice", "Current2024");
+        using var form = OpenAs("alice", "Current2024");
         Type(form, "Fresh2025ok", "Fresh2025oK");
         Ui.PumpUntil(() => Ui.IsGreen(form, "pictureBoxNotRecentlyUsed"));
 
@@ -66,7 +66,7 @@ public class ChangePasswordTests
     public void SaveWithARecentlyUsedPasswordShowsTheErrorAndClearsBothBoxes()
     {
         using var service = new Service();
-        using var form = OpenAs(service, "alice", "Current2024");
+        using var form = OpenAs("alice", "Current2024");
         using var closer = new ModalCloser();
         Type(form, "Previous2023", "Previous2023");
 
@@ -85,7 +85,7 @@ public class ChangePasswordTests
     public void SaveWithAFreshPasswordChangesItSavesItAndLogsOutUnlessExpired(string username, string password, bool isPasswordExpire)
     {
         using var service = new Service();
-        using var form = OpenAs(service, username, password, isPasswordExpire);
+        using var form = OpenAs(username, password, isPasswordExpire);
         using var closer = new ModalCloser();
         Type(form, "Fresh2025ok", "Fresh2025ok");
 
