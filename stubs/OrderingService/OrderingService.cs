@@ -25,6 +25,9 @@ public class StubUser
 public class OrderingService
 {
     private readonly HttpListener listener = new();
+    /// <summary>
+    /// Live tokens; only the listener thread reads or writes them.
+    /// </summary>
     private readonly Dictionary<string, StubUser> sessions = new();
 
     public OrderingService(string usersFile)
@@ -105,10 +108,7 @@ public class OrderingService
         }
 
         string token = Guid.NewGuid().ToString("N");
-        lock (sessions)
-        {
-            sessions[token] = user;
-        }
+        sessions[token] = user;
         return (200, Reply(true, 200, "Login successful", new JObject
         {
             ["user"] = new JObject
@@ -128,13 +128,9 @@ public class OrderingService
     {
         string header = request.Headers["Authorization"] ?? string.Empty;
         string token = header.StartsWith("Bearer ") ? header.Substring("Bearer ".Length) : string.Empty;
-        StubUser user;
-        lock (sessions)
+        if (!sessions.TryGetValue(token, out var user))
         {
-            if (!sessions.TryGetValue(token, out user))
-            {
-                return (401, Reply(false, 401, "Unauthenticated"));
-            }
+            return (401, Reply(false, 401, "Unauthenticated"));
         }
 
         string password = (string?)body["password"] ?? string.Empty;
@@ -154,10 +150,7 @@ public class OrderingService
                 user.password_expire = 0;
                 return (200, Reply(true, 200, "Password updated"));
             case "/api/v1/logout":
-                lock (sessions)
-                {
-                    sessions.Remove(token);
-                }
+                sessions.Remove(token);
                 return (200, Reply(true, 200, "Logged out"));
             default:
                 return (404, Reply(false, 404, "Not found"));
