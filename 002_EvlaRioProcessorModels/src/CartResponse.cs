@@ -30,10 +30,15 @@ namespace EvlaRio.Processor.Models
     public string AccessToken { get; set; }
 
     /// <summary>
-    /// Recomputed from local DateTime.Now on every read, and the setter discards values. Parts are
-    /// added largest first: d=1, h=2 gives now plus one day two hours.
+    /// Local time when the reply was read, so when the login was answered.
     /// </summary>
-    public DateTime? ExpireTime { get { var expire = DateTime.Now; expire = expire.AddYears(this.Expiry.y); expire = expire.AddMonths(this.Expiry.m); expire = expire.AddDays(this.Expiry.d); expire = expire.AddHours(this.Expiry.h); expire = expire.AddMinutes(this.Expiry.i); expire = expire.AddSeconds(this.Expiry.s); return expire.AddMilliseconds(this.Expiry.f); } set { } }
+    private readonly DateTime readTime = DateTime.Now;
+
+    /// <summary>
+    /// Counted from the local time the reply was read, and the setter discards values. Parts are
+    /// added largest first: d=1, h=2 gives that time plus one day two hours.
+    /// </summary>
+    public DateTime? ExpireTime { get { var expire = this.readTime; expire = expire.AddYears(this.Expiry.y); expire = expire.AddMonths(this.Expiry.m); expire = expire.AddDays(this.Expiry.d); expire = expire.AddHours(this.Expiry.h); expire = expire.AddMinutes(this.Expiry.i); expire = expire.AddSeconds(this.Expiry.s); return expire.AddMilliseconds(this.Expiry.f); } set { } }
 
     [JsonProperty("password_expire")]
     public short IsPasswordExpired { get; set; }

@@ -117,6 +117,9 @@ public class ModelTests
         var login = JsonConvert.DeserializeObject<LoginResponse>("{\"data\":{\"expiry\":{\"d\":1,\"h\":2}}}");
         var expected = DateTime.Now.AddDays(1).AddHours(2);
         Assert.InRange(login.Data.ExpireTime!.Value, expected.AddSeconds(-5), expected.AddSeconds(5));
+        var expireTime = login.Data.ExpireTime;
+        Thread.Sleep(50);
+        Assert.Equal(expireTime, login.Data.ExpireTime);
 
         Assert.True(JsonConvert.DeserializeObject<CheckPasswordResponse>("{\"data\":{\"is_used\":1}}").Data.IsUsed);
         Assert.False(JsonConvert.DeserializeObject<CheckPasswordResponse>("{\"data\":{\"is_used\":2}}").Data.IsUsed);
