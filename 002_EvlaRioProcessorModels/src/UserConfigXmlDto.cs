@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Xml.Serialization;
 using EvlaRio.Processor.Helper.Logging;
 using EvlaRio.Processor.Supporters;
@@ -94,8 +95,8 @@ public class UserConfigXmlDto
                 // Several file names differ from property names: AUTO_PROCESS fills AUTO_PO,
                 // DAY_KEEP_ERROR and DAY_KEEP_SUCCESS fill the DAYS_KEEP fields, and
                 // PRICE_DIFF_WARNING fills DIFF_PRICE_WARN. An empty value makes the numeric and
-                // boolean conversions throw FormatException. PRICE_DIFF_WARNING is parsed with the
-                // current culture, so "1.5" and "1,5" read differently by locale.
+                // boolean conversions throw FormatException. PRICE_DIFF_WARNING is parsed in the
+                // invariant form the settings file is written in ("1.5"), whatever the locale.
                 // RUN_AS_WINDOWS_SERVICE is always false and never read from the file. SAVED_PASS
                 // is taken as stored, with no Unprotect call.
                 var userConfig = new UserConfiguration
@@ -110,7 +111,7 @@ public class UserConfigXmlDto
                     CASCADE_MODE = Convert.ToInt32(settingDic["CASCADE_MODE"]),
                     DAYS_KEEP_ERROR_FILES = Convert.ToInt32(settingDic["DAY_KEEP_ERROR"]),
                     DAYS_KEEP_SUCCESS_FILES = Convert.ToInt32(settingDic["DAY_KEEP_SUCCESS"]),
-                    DIFF_PRICE_WARN = Convert.ToDecimal(settingDic["PRICE_DIFF_WARNING"]),
+                    DIFF_PRICE_WARN = Convert.ToDecimal(settingDic["PRICE_DIFF_WARNING"], CultureInfo.InvariantCulture),
                     EMAIL_CONFIRM = Convert.ToBoolean(settingDic["EMAIL_CONFIRM"]),
                     ERROR_FOLDER = settingDic["ERROR_FOLDER"],
                     GENERATE_POA = Convert.ToBoolean(settingDic["GENERATE_POA"]),
@@ -165,7 +166,7 @@ public class UserConfigXmlDto
                 CASCADE_MODE = Convert.ToInt32(settingDic["CASCADE_MODE"]),
                 DAYS_KEEP_ERROR_FILES = Convert.ToInt32(settingDic["DAY_KEEP_ERROR"]),
                 DAYS_KEEP_SUCCESS_FILES = Convert.ToInt32(settingDic["DAY_KEEP_SUCCESS"]),
-                DIFF_PRICE_WARN = Convert.ToDecimal(settingDic["PRICE_DIFF_WARNING"]),
+                DIFF_PRICE_WARN = Convert.ToDecimal(settingDic["PRICE_DIFF_WARNING"], CultureInfo.InvariantCulture),
                 EMAIL_CONFIRM = Convert.ToBoolean(settingDic["EMAIL_CONFIRM"]),
                 ERROR_FOLDER = settingDic["ERROR_FOLDER"],
                 GENERATE_POA = Convert.ToBoolean(settingDic["GENERATE_POA"]),

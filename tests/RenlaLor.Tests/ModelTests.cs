@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using EvlaRio.Processor.Helper;
@@ -54,6 +55,12 @@ public class ModelTests
         Assert.True(local.AUTO_PO);
         Assert.Equal((14, 30, 1.5m), (local.DAYS_KEEP_ERROR_FILES, local.DAYS_KEEP_SUCCESS_FILES, local.DIFF_PRICE_WARN));
         Assert.Equal(("proxy.local", "3128", true), (local.PROXY_HOST, local.PROXY_PORT, local.PROXY_CONNECTION));
+
+        // The file keeps decimals in the invariant form, whatever the machine's locale.
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try { Assert.Equal((1.5m, 1.5m), (dto.ToUserConfiguration.DIFF_PRICE_WARN, dto.ToLocalSettings.DIFF_PRICE_WARN)); }
+        finally { CultureInfo.CurrentCulture = culture; }
     }
 
     [Fact]
