@@ -94,8 +94,8 @@ namespace RenlaLor
                     // throws.
                     var response = JsonConvert.DeserializeObject<UpdatePasswordResponse>(AEx.Message, settings) ?? throw new InvalidOperationException();
 
-                    // Only the duplicate-password reply is acted on; the comparison is exact and
-                    // case-sensitive against the constant.
+                    // The duplicate-password reply, matched exactly and case-sensitively against
+                    // the constant, clears the boxes; any other reply is logged and shown.
                     if (response is { Success: false }
                     && response.Message.Equals(NEW_PASSWORD_USED_IN_PREVIOUS_TWO_TIME_MSG))
                     {
@@ -106,6 +106,11 @@ namespace RenlaLor
                         txtNewPassword.Text = string.Empty;
                         txtConfirmPassword.Text = string.Empty;
                         HandleInvalidTextbox(txtNewPassword);
+                    }
+                    else
+                    {
+                        log.Error($"[Save changePassword]: {AEx.Message}");
+                        MessageHelper.Error("Change password error occurred", "ERROR");
                     }
                 }
                 catch (Exception ex)

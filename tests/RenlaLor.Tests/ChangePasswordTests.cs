@@ -63,7 +63,7 @@ public class ChangePasswordTests
     }
 
     [Fact]
-    public void SaveWithARecentlyUsedPasswordShowsTheErrorAndClearsBothBoxes()
+    public void SaveRefusedByTheServiceShowsAnErrorAndKeepsTheDialogOpen()
     {
         using var service = new Service();
         using var form = OpenAs("alice", "Current2024");
@@ -77,6 +77,17 @@ public class ChangePasswordTests
         Assert.Contains("POST /api/v1/update-password -> 422", service.Requests);
         Assert.Equal("Current2024", service.User("alice").password);
         Assert.Equal(DialogResult.None, form.DialogResult);
+
+        // Any other refusal, here a session the service has ended, is logged and shown too.
+        Type(form, "Fresh2025ok", "Fresh2025ok");
+        Ui.PumpUntil(() => Ui.IsGreen(form, "pictureBoxNotRecentlyUsed"));
+        LoginShared.AccessToken = "ended";
+        Ui.Find<Button>(form, "btnSave").PerformClick();
+        Ui.PumpUntil(() => closer.Closed.Count(c => c == "ERROR") == 2);
+
+        Assert.Contains("POST /api/v1/update-password -> 401", service.Requests);
+        Assert.Contains("[Save changePassword]: {\"success\":false,\"code\":401", File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "logs", "error.log")));
+        Assert.Equal(("Current2024", DialogResult.None), (service.User("alice").password, form.DialogResult));
     }
 
     [Theory]
