@@ -189,6 +189,11 @@ namespace RenlaLor
                 };
 
                 var response = await HttpClientHelper.PostAsync<CheckPasswordRequest, CheckPasswordResponse>("/api/v1/check-used-password", request);
+                // A reply for a draft the user has since changed is stale.
+                if (pwd != txtNewPassword.Text)
+                {
+                    return;
+                }
 
                 // A null Data throws and is handled by the catch below as a failed check.
                 IsPasswordNotRecentlyUsed = !response.Data!.IsUsed;
